@@ -20,5 +20,11 @@ namespace MvcCalendarSample.Tests
             Assert.Contains("<title>Home Page</title>", page);
             Assert.Contains("Welcome to ASP.NET MVC!", page);
         }
+
+        [Fact]
+        public void AboutPageShowsItsTitle()
+        {
+            Assert.Contains("<title>About Page</title>", Get("/Home/About"));
+        }
     }
 }
