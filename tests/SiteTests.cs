@@ -26,5 +26,30 @@ namespace MvcCalendarSample.Tests
         {
             Assert.Contains("<title>About Page</title>", Get("/Home/About"));
         }
+
+        [Fact]
+        public void ArchiveOfADayListsOnlyThatDaysPosts()
+        {
+            var page = Get("/Home/Archive?date=" + DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd"));
+            Assert.Contains("the first post", page);
+            Assert.Contains("second post is here", page);
+            Assert.DoesNotContain("this is today's first post", page);
+            Assert.DoesNotContain("this post was posted last month", page);
+        }
+
+        [Fact]
+        public void ArchiveOfAMonthListsOnlyThatMonthsPosts()
+        {
+            var page = Get("/Home/Archive?date=" + DateTime.Now.AddMonths(-1).ToString("yyyy-MM"));
+            Assert.Contains("this post was posted last month", page);
+            Assert.DoesNotContain("This one was from before last month", page);
+            Assert.DoesNotContain("this is today's first post", page);
+        }
+
+        [Fact]
+        public void ArchiveOfABadDateAnswersTheError()
+        {
+            Assert.Equal("param date is not in a valid DateTime format", Get("/Home/Archive?date=nope"));
+        }
     }
 }
