@@ -6,11 +6,9 @@ namespace MvcCalendarSample.Models
 {
     public class Post
     {
-        private string _title;
-        public string Title { get { return _title; } set { _title = value; } }
+        public string Title { get; set; }
 
-        private DateTime _createdAt;
-        public DateTime CreatedAt { get { return _createdAt; } set { _createdAt = value; } }
+        public DateTime CreatedAt { get; set; }
 
         /// <summary>
         /// This does not represent real data access layer.  This simply
